@@ -560,7 +560,7 @@ namespace Gallator {
 			if (this.yomiganaText[this.kanjiCountIndex] != null && this.yomiganaText[this.kanjiCountIndex][this.yomiganaIndex + 1] != 0) {
 				nextChar = this.yomiganaText[this.kanjiCountIndex][this.yomiganaIndex + 1];
 			}
-			else if (this.currentTextIndex + 1 < this.yomiganaText.Length && this.yomiganaText[this.currentTextIndex + 1] != null && this.yomiganaText[this.currentTextIndex + 1][0] != 0) {
+			else if (this.kanjiCountIndex + 1 < this.yomiganaText.Length && this.yomiganaText[this.kanjiCountIndex + 1] != null && this.yomiganaText[this.kanjiCountIndex + 1][0] != 0) {
 				nextChar = this.yomiganaText[this.kanjiCountIndex + 1][0];
 			}
 			else {

@@ -1,0 +1,14 @@
+namespace Gallator
+{
+    /// <summary>
+    /// ペースガイドの種別。
+    /// </summary>
+    public enum GuideType
+    {
+        Best,
+        Average,
+        Previous,
+        None,
+        Unknown
+    }
+}

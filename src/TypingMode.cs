@@ -1,0 +1,10 @@
+namespace Gallator
+{
+    /// <summary>
+    /// タイピングモード。
+    /// </summary>
+    public enum TypingMode
+    {
+        Abc
+    }
+}
