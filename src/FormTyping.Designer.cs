@@ -488,7 +488,7 @@ namespace Gallator {
 			this.readLineIndex = 0;
 			this.textBoxTypingText.SelectAll();
 			this.textBoxTypingText.SelectionBackColor = System.Drawing.Color.AliceBlue;
-			this.textBoxTypingText.SelectionFont = new System.Drawing.Font(this.textBoxTypingText.SelectionFont.FontFamily, this.textBoxTypingText.SelectionFont.Size, this.textBoxTypingText.SelectionFont.Style & ~System.Drawing.FontStyle.Underline);
+			this.textBoxTypingText.SelectionFont = new System.Drawing.Font(this.textBoxTypingText.Font.FontFamily, this.textBoxTypingText.Font.Size, this.textBoxTypingText.Font.Style & ~System.Drawing.FontStyle.Underline);
 			this.labelMainTimer.Text = string.Format("00:00:00", new object[0]);
 			this.labelSpeedKpm.Text = string.Format("000.0kpm", new object[0]);
 			this.labelMissRate.Text = string.Format("000.0%", new object[0]);
@@ -705,7 +705,7 @@ namespace Gallator {
 					this.kanjiCountIndex = 0;
 					this.textBoxTypingText.SelectAll();
 					this.textBoxTypingText.SelectionBackColor = System.Drawing.Color.AliceBlue;
-					this.textBoxTypingText.SelectionFont = new System.Drawing.Font(this.textBoxTypingText.SelectionFont.FontFamily, this.textBoxTypingText.SelectionFont.Size, this.textBoxTypingText.SelectionFont.Style & ~System.Drawing.FontStyle.Underline);
+					this.textBoxTypingText.SelectionFont = new System.Drawing.Font(this.textBoxTypingText.Font.FontFamily, this.textBoxTypingText.Font.Size, this.textBoxTypingText.Font.Style & ~System.Drawing.FontStyle.Underline);
 					this.labelLineCount.Text = string.Format("{0}", int.Parse(this.labelLineCount.Text) - 1);
 					if (this.labelLineCount.Text == "0") {
 						this.timerMain.Enabled = false;
@@ -850,7 +850,7 @@ namespace Gallator {
 					int guidePosition = ++this.currentGuideIndex[this.readLineIndex];
 					if (this.readLineIndex == this.writeLineIndex) {
 						this.textBoxTypingText.Select(0, guidePosition);
-						this.textBoxTypingText.SelectionFont = new System.Drawing.Font(this.textBoxTypingText.SelectionFont.FontFamily, this.textBoxTypingText.SelectionFont.Size, this.textBoxTypingText.SelectionFont.Style | System.Drawing.FontStyle.Underline);
+						this.textBoxTypingText.SelectionFont = new System.Drawing.Font(this.textBoxTypingText.Font.FontFamily, this.textBoxTypingText.Font.Size, this.textBoxTypingText.Font.Style | System.Drawing.FontStyle.Underline);
 					}
 					this.totalGuideIndex++;
 				}
@@ -859,15 +859,15 @@ namespace Gallator {
 				}
 				if (this.readLineIndex > this.writeLineIndex) {
 					this.textBoxTypingText.SelectAll();
-					if (!this.textBoxTypingText.SelectionFont.Underline) {
-						this.textBoxTypingText.SelectionFont = new System.Drawing.Font(this.textBoxTypingText.SelectionFont.FontFamily, this.textBoxTypingText.SelectionFont.Size, this.textBoxTypingText.SelectionFont.Style | System.Drawing.FontStyle.Underline);
+					if (this.textBoxTypingText.SelectionFont?.Underline != true) {
+						this.textBoxTypingText.SelectionFont = new System.Drawing.Font(this.textBoxTypingText.Font.FontFamily, this.textBoxTypingText.Font.Size, this.textBoxTypingText.Font.Style | System.Drawing.FontStyle.Underline);
 					}
 				}
 			}
 			else if (this.currentGuideIndex[this.readLineIndex] == this.textLength[this.readLineIndex] && this.readLineIndex == this.textManager.LineCount - 1 && this.writeLineIndex < this.textManager.LineCount) {
 				this.textBoxTypingText.SelectAll();
-				if (!this.textBoxTypingText.SelectionFont.Underline) {
-					this.textBoxTypingText.SelectionFont = new System.Drawing.Font(this.textBoxTypingText.SelectionFont.FontFamily, this.textBoxTypingText.SelectionFont.Size, this.textBoxTypingText.SelectionFont.Style | System.Drawing.FontStyle.Underline);
+				if (this.textBoxTypingText.SelectionFont?.Underline != true) {
+					this.textBoxTypingText.SelectionFont = new System.Drawing.Font(this.textBoxTypingText.Font.FontFamily, this.textBoxTypingText.Font.Size, this.textBoxTypingText.Font.Style | System.Drawing.FontStyle.Underline);
 				}
 			}
 		}
