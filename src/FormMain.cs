@@ -67,11 +67,13 @@ namespace Gallator
         }
 
         /// <summary>
-        /// フォームが閉じようとしている場合に発生。設定を保存する。
+        /// フォームが閉じようとしている場合に発生。設定を保存して、タイピングのフォームを破棄する。
         /// </summary>
         private void FormMain_FormClosing(object sender, FormClosingEventArgs e)
         {
             this.settingManager.SaveSettings();
+            // Mono は持ち主が閉じても所有フォームを閉じないので、ここで破棄する。
+            this.formTyping.Dispose();
         }
     }
 }
