@@ -34,14 +34,9 @@ namespace Gallator
             {
                 foreach (XmlElement recordElement in textElement.GetElementsByTagName("Record"))
                 {
-                    this.GetRecords(textElement.GetAttribute("Name"), true).Add(new Record
-                    {
-                        Date = recordElement.GetAttribute("Date"),
-                        Time = recordElement.GetAttribute("Time"),
-                        Speed = recordElement.GetAttribute("Speed"),
-                        Miss = recordElement.GetAttribute("Miss"),
-                        Guide = recordElement.GetAttribute("Guide")
-                    });
+                    this.AddNewRecord(textElement.GetAttribute("Name"), recordElement.GetAttribute("Date"),
+                        recordElement.GetAttribute("Time"), recordElement.GetAttribute("Speed"),
+                        recordElement.GetAttribute("Miss"), recordElement.GetAttribute("Guide"));
                 }
             }
         }
