@@ -24,8 +24,8 @@ namespace Gallator
             currentKeyArray = new Keys[MAX_CURRENT_KEY_ARRAY];
 
             // Indexed directly by (int)Keys, so the size must exceed the largest key code stored;
-            // OemBackslash is 226, hence 227 entries. A key code above 226 passed to the lookups
-            // would fall outside the array.
+            // OemBackslash is 226, hence 227 entries. SetKeyColor and SetFingerColor ignore a key
+            // code above 226.
             keyColorSetTable = new KeyColorSet[227];
 
             // Each entry pairs a key with its on-screen label, the finger that types it, and the
@@ -156,15 +156,15 @@ namespace Gallator
                 Keys.Z, Key_Z, Finger_LeftPinky, Keys.RShiftKey
                 );
 
-            keyColorSetTable[91] = new KeyColorSet(
+            keyColorSetTable[(int)Keys.OemQuestion] = new KeyColorSet(
                 Keys.OemQuestion, Key_Slash, Finger_RightPinky, Keys.LShiftKey
                 );
 
-            keyColorSetTable[92] = new KeyColorSet(
+            keyColorSetTable[(int)Keys.OemOpenBrackets] = new KeyColorSet(
                 Keys.OemOpenBrackets, Key_LeftBracket, Finger_RightPinky, Keys.LShiftKey
                 );
 
-            keyColorSetTable[93] = new KeyColorSet(
+            keyColorSetTable[(int)Keys.OemCloseBrackets] = new KeyColorSet(
                 Keys.OemCloseBrackets, Key_RightBracket, Finger_RightPinky, Keys.LShiftKey
                 );
 
@@ -193,7 +193,7 @@ namespace Gallator
                 Keys.OemPeriod, Key_Period, Finger_RightRing, Keys.LShiftKey
                 );
             keyColorSetTable[(int)Keys.OemQuestion] = new KeyColorSet(
-                Keys.OemQuestion, Key_Slash, Finger_RightRing, Keys.LShiftKey
+                Keys.OemQuestion, Key_Slash, Finger_RightPinky, Keys.LShiftKey
                 );
             // On a JIS layout Oemtilde is the @ key, OemQuotes the ^ key, OemPipe the yen key and
             // OemBackslash the backslash key in the bottom row.
@@ -260,7 +260,7 @@ namespace Gallator
 
             // Keys with no entry, and Keys.None, are ignored, so the caller may pass any key
             // without checking it first.
-            if (keyCode != Keys.None && keyColorSetTable[(int)keyCode] != null)
+            if (keyCode != Keys.None && (int)keyCode < keyColorSetTable.Length && keyColorSetTable[(int)keyCode] != null)
             {
                 switch (keyColor)
                 {
@@ -319,7 +319,7 @@ namespace Gallator
             Keys keyCode = keyData & Keys.KeyCode;
             bool shift = ((keyData & Keys.Shift) != 0);
 
-            if (keyCode != Keys.None && keyColorSetTable[(int)keyCode] != null)
+            if (keyCode != Keys.None && (int)keyCode < keyColorSetTable.Length && keyColorSetTable[(int)keyCode] != null)
             {
                 switch (keyColor)
                 {

@@ -120,6 +120,9 @@ namespace Gallator.Tests
                 Assert.Equal(Color.PaleGreen, Get<Label>(keyboard, label).BackColor);
             }
             Assert.Equal(SystemColors.ControlLightLight, Get<Label>(keyboard, "Key_LeftShift").BackColor);
+            // A key beyond the keyboard's table, such as the IME's process key, leaves the hint as it is.
+            Release(form, Keys.ProcessKey);
+            Assert.Equal(Color.PaleGreen, Get<Label>(keyboard, "Key_A").BackColor);
 
             form.Show();
             form.ShowKeyboardForm();
