@@ -134,10 +134,6 @@ namespace Gallator
                             break;
                     }
                 }
-
-                // Close is reached only on a successful read; it releases the file before any
-                // later save reopens it for writing.
-                this.xmlTextReader.Close();
             }
             catch (System.IO.FileNotFoundException)
             {
@@ -192,6 +188,12 @@ namespace Gallator
                 xmlTextWriter.WriteEndDocument();
 
                 xmlTextWriter.Close();
+            }
+            finally
+            {
+                // Close is reached after a read error too; it releases the file before any
+                // later save reopens it for writing.
+                this.xmlTextReader.Close();
             }
         }
 
