@@ -109,6 +109,10 @@ namespace Gallator {
 
 		private int recordCount;
 
+		private string typingTextPath;
+
+		private System.Drawing.Font underlineFont;
+
 		/// <summary>
 		/// 使用中のすべてのリソースをクリーンアップします。
 		/// </summary>
@@ -390,6 +394,7 @@ namespace Gallator {
 			this.prevSpeedGuide = new int[totalCharCount];
 			this.bestSpeedGuide = new int[totalCharCount];
 			this.avgSpeedGuide = new int[totalCharCount];
+			this.typingTextPath = typingText;
 			this.labelTypingText.Text = System.IO.Path.GetFileName(typingText);
 			Record bestRecord = this.recordManager.GetBestRecord(this.labelTypingText.Text);
 			if (bestRecord != null) {
@@ -511,6 +516,7 @@ namespace Gallator {
 			this.timeMinutes = 0.0;
 			this.guideType = GuideType.None;
 			this.keyboardVisible = true;
+			this.underlineFont = new System.Drawing.Font(this.textBoxTypingText.Font.FontFamily, this.textBoxTypingText.Font.Size, this.textBoxTypingText.Font.Style | System.Drawing.FontStyle.Underline);
 		}
 
 		private void FormTyping_FormClosing(object sender, FormClosingEventArgs e) {
@@ -518,7 +524,7 @@ namespace Gallator {
 			this.timerMain.Enabled = false;
 			this.recordManager.SaveRecords();
 			if (this.totalTextIndex != 0) {
-				this.SetTypingText(this.labelTypingText.Text);
+				this.SetTypingText(this.typingTextPath);
 			}
 			if (e.CloseReason == CloseReason.UserClosing) {
 				e.Cancel = true;
@@ -628,7 +634,7 @@ namespace Gallator {
 					}
 					else {
 						this.textBoxUserInput.Text += string.Format("{0}", this.textBoxTypingText.Text[this.currentTextIndex]);
-						if (followChar != '\0' && this.keyCharMain != 12387) {
+						if (followChar != '\0' && this.keyCharMain != 12387 && this.yomiganaCount[this.kanjiCountIndex] == 1) {
 							this.textBoxUserInput.Text += string.Format("{0}", this.textBoxTypingText.Text[this.currentTextIndex + 1]);
 							this.currentTextIndex++;
 							this.totalTextIndex++;
@@ -694,7 +700,7 @@ namespace Gallator {
 					this.labelSpeedKpm.Text = string.Format("{0:F1}kpm", this.totalCorrectKeys / (this.timeMinutes + this.timeSeconds / 60.0 + this.timeMilliSecs_10 / 100.0 / 60.0));
 				}
 			}
-			if ((this.CorrectFlag && checkResult == 2 && this.totalTextIndex > 0) || (keyChar == '\r' && this.totalTextIndex > 0)) {
+			if ((this.CorrectFlag && checkResult == 2 && this.totalTextIndex > 0) || (this.CorrectFlag && keyChar == '\r' && this.totalTextIndex > 0)) {
 				int hundredths = int.Parse(this.labelMainTimer.Text.Substring(6, 2));
 				int seconds = int.Parse(this.labelMainTimer.Text.Substring(3, 2));
 				int minutes = int.Parse(this.labelMainTimer.Text.Substring(0, 2));
@@ -850,7 +856,7 @@ namespace Gallator {
 					int guidePosition = ++this.currentGuideIndex[this.readLineIndex];
 					if (this.readLineIndex == this.writeLineIndex) {
 						this.textBoxTypingText.Select(0, guidePosition);
-						this.textBoxTypingText.SelectionFont = new System.Drawing.Font(this.textBoxTypingText.Font.FontFamily, this.textBoxTypingText.Font.Size, this.textBoxTypingText.Font.Style | System.Drawing.FontStyle.Underline);
+						this.textBoxTypingText.SelectionFont = this.underlineFont;
 					}
 					this.totalGuideIndex++;
 				}
@@ -860,14 +866,14 @@ namespace Gallator {
 				if (this.readLineIndex > this.writeLineIndex) {
 					this.textBoxTypingText.SelectAll();
 					if (this.textBoxTypingText.SelectionFont?.Underline != true) {
-						this.textBoxTypingText.SelectionFont = new System.Drawing.Font(this.textBoxTypingText.Font.FontFamily, this.textBoxTypingText.Font.Size, this.textBoxTypingText.Font.Style | System.Drawing.FontStyle.Underline);
+						this.textBoxTypingText.SelectionFont = this.underlineFont;
 					}
 				}
 			}
 			else if (this.currentGuideIndex[this.readLineIndex] == this.textLength[this.readLineIndex] && this.readLineIndex == this.textManager.LineCount - 1 && this.writeLineIndex < this.textManager.LineCount) {
 				this.textBoxTypingText.SelectAll();
 				if (this.textBoxTypingText.SelectionFont?.Underline != true) {
-					this.textBoxTypingText.SelectionFont = new System.Drawing.Font(this.textBoxTypingText.Font.FontFamily, this.textBoxTypingText.Font.Size, this.textBoxTypingText.Font.Style | System.Drawing.FontStyle.Underline);
+					this.textBoxTypingText.SelectionFont = this.underlineFont;
 				}
 			}
 		}

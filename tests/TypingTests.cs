@@ -11,7 +11,7 @@ namespace Gallator.Tests
         [Fact]
         public void TypingChecksRomajiPerKanaAndColoursTheKeyboard()
         {
-            string path = WriteText("Text_Typing.txt", "｜明後日《あさって》しゃ↓", "きっと↓");
+            string path = WriteText("Text_Typing.txt", "｜明後日《あさって》しゃ↓", "きっと｜車《しゃ》↓");
             FormTyping form = new FormTyping();
             form.SetTypingText(path);
             FormKeyboard keyboard = Get<FormKeyboard>(form, "formKeyboard");
@@ -39,11 +39,12 @@ namespace Gallator.Tests
             Assert.Equal(1.0, Get<double>(form, "totalMissKeys"));
 
             TypeKeys(form, "\r");
-            Assert.Equal("きっと↓", Get<RichTextBox>(form, "textBoxTypingText").Text);
+            Assert.Equal("きっと車↓", Get<RichTextBox>(form, "textBoxTypingText").Text);
             Assert.Equal("1", Get<Label>(form, "labelLineCount").Text);
             Assert.Equal("", input.Text);
-            TypeKeys(form, "kitto");
-            Assert.Equal("きっと", input.Text);
+            // A one-kanji group read as a two-kana sound gives that kanji alone.
+            TypeKeys(form, "kittosha");
+            Assert.Equal("きっと車", input.Text);
             Assert.Equal(1.0, Get<double>(form, "totalMissKeys"));
         }
 
@@ -62,7 +63,8 @@ namespace Gallator.Tests
                 // The runs take 12 and 14 seconds by the typing window's own timer.
                 Set(form, "startDateTime", DateTime.Now.AddSeconds(-10 - 2 * run));
                 Call(form, "timerMain_Tick", form, EventArgs.Empty);
-                TypeKeys(form, "sa\r");
+                // A wrong Enter is a miss and leaves the time of あ in the guide as it was.
+                TypeKeys(form, "\rsa\r");
 
                 Assert.False(form.Visible);
                 Assert.True(result.Visible);
@@ -77,6 +79,7 @@ namespace Gallator.Tests
             RecordManager records = new RecordManager();
             Assert.Equal(2, records.GetRecordCount("Text_Short.txt"));
             Assert.StartsWith("00:12:", records.GetBestRecord("Text_Short.txt").Time);
+            Assert.StartsWith("0,", records.GetLastRecord("Text_Short.txt").Guide);
             Assert.Equal(records.GetBestRecord("Text_Short.txt").Time, Get<Label>(form, "labelBestTime").Text);
             Assert.Equal(records.GetAvgRecord("Text_Short.txt").Time, Get<Label>(form, "labelAvgTime").Text);
             Assert.Equal(records.GetLastRecord("Text_Short.txt").Speed + "kpm", Get<Label>(result, "labelSpeedNow").Text);
