@@ -29,7 +29,7 @@ namespace Gallator
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormKeyboard));
-            this.Key_1_Old = new System.Windows.Forms.Label();
+            this.Key_1 = new System.Windows.Forms.Label();
             this.Key_2 = new System.Windows.Forms.Label();
             this.Key_3 = new System.Windows.Forms.Label();
             this.Key_4 = new System.Windows.Forms.Label();
@@ -94,18 +94,18 @@ namespace Gallator
             this.Finger_RightThumb = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
-            // Key_1_Old
+            // Key_1
             // 
-            this.Key_1_Old.BackColor = System.Drawing.SystemColors.ControlLightLight;
-            this.Key_1_Old.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Key_1_Old.Font = new System.Drawing.Font("MS UI Gothic", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.Key_1_Old.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.Key_1_Old.Location = new System.Drawing.Point(10, 10);
-            this.Key_1_Old.Name = "Key_1_Old";
-            this.Key_1_Old.Size = new System.Drawing.Size(50, 50);
-            this.Key_1_Old.TabIndex = 0;
-            this.Key_1_Old.Text = "1";
-            this.Key_1_Old.TextAlign = System.Drawing.ContentAlignment.BottomLeft;
+            this.Key_1.BackColor = System.Drawing.SystemColors.ControlLightLight;
+            this.Key_1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Key_1.Font = new System.Drawing.Font("MS UI Gothic", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.Key_1.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.Key_1.Location = new System.Drawing.Point(10, 10);
+            this.Key_1.Name = "Key_1";
+            this.Key_1.Size = new System.Drawing.Size(50, 50);
+            this.Key_1.TabIndex = 0;
+            this.Key_1.Text = "1";
+            this.Key_1.TextAlign = System.Drawing.ContentAlignment.BottomLeft;
             // 
             // Key_2
             // 
@@ -889,7 +889,7 @@ namespace Gallator
             this.Controls.Add(this.Key_4);
             this.Controls.Add(this.Key_3);
             this.Controls.Add(this.Key_2);
-            this.Controls.Add(this.Key_1_Old);
+            this.Controls.Add(this.Key_1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.MaximizeBox = false;
@@ -904,7 +904,7 @@ namespace Gallator
 
         #endregion
 
-        private System.Windows.Forms.Label Key_1_Old;
+        private System.Windows.Forms.Label Key_1;
 
         private System.Windows.Forms.Label Key_2;
         private System.Windows.Forms.Label Key_3;

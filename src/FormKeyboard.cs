@@ -50,7 +50,7 @@ namespace Gallator
                 Keys.D0, Key_0, Finger_RightPinky, Keys.LShiftKey
                 );
             keyColorSetTable[(int)Keys.D1] = new KeyColorSet(
-                Keys.D1, Key_1_Old, Finger_LeftPinky, Keys.RShiftKey
+                Keys.D1, Key_1, Finger_LeftPinky, Keys.RShiftKey
                 );
             keyColorSetTable[(int)Keys.D2] = new KeyColorSet(
                 Keys.D2, Key_2, Finger_LeftRing, Keys.RShiftKey
@@ -385,7 +385,7 @@ namespace Gallator
         /// </summary>
         /// <param name="keyCode"></param>
         /// <returns></returns>
-        private Label GetFingerabel(Keys keyCode)
+        private Label GetFingerLabel(Keys keyCode)
         {
             // Same precondition as GetKeyLabel: the key code must have an entry in the table.
             return keyColorSetTable[(int)keyCode].FingerLabel;
