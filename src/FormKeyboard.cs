@@ -16,8 +16,6 @@ namespace Gallator
         public FormKeyboard()
         {
             //ポンキー準拠配列
-            KeyColorSet[] keyColorSetTable;
-
             InitializeComponent();
 
             // Allocated with every element set to Keys.None.
@@ -156,18 +154,6 @@ namespace Gallator
                 Keys.Z, Key_Z, Finger_LeftPinky, Keys.RShiftKey
                 );
 
-            keyColorSetTable[(int)Keys.OemQuestion] = new KeyColorSet(
-                Keys.OemQuestion, Key_Slash, Finger_RightPinky, Keys.LShiftKey
-                );
-
-            keyColorSetTable[(int)Keys.OemOpenBrackets] = new KeyColorSet(
-                Keys.OemOpenBrackets, Key_LeftBracket, Finger_RightPinky, Keys.LShiftKey
-                );
-
-            keyColorSetTable[(int)Keys.OemCloseBrackets] = new KeyColorSet(
-                Keys.OemCloseBrackets, Key_RightBracket, Finger_RightPinky, Keys.LShiftKey
-                );
-
             //追加
             keyColorSetTable[(int)Keys.LShiftKey] = new KeyColorSet(
                 Keys.LShiftKey, Key_LeftShift, Finger_LeftPinky, Keys.RShiftKey
@@ -215,10 +201,6 @@ namespace Gallator
             keyColorSetTable[(int)Keys.OemBackslash] = new KeyColorSet(
                 Keys.OemBackslash, Key_BackSlash, Finger_RightRing, Keys.LShiftKey
                 );
-
-            // The table is filled through a local and published to the field only once it is
-            // complete.
-            this.keyColorSetTable = keyColorSetTable;
 
             // New windows start in Abc mode until the caller sets TypingMode.
             this.typingMode = TypingMode.Abc;
