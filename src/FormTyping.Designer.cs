@@ -45,7 +45,7 @@ namespace Gallator {
 
 		private TextManager textManager;
 
-		private SoundManager soudManager;
+		private SoundManager soundManager;
 
 		private InputManager inputManager;
 
@@ -55,7 +55,7 @@ namespace Gallator {
 
 		private bool CorrectFlag;
 
-		private double timeMilliSecs_10;
+		private double timeHundredths;
 
 		private double timeSeconds;
 
@@ -509,9 +509,9 @@ namespace Gallator {
 			this.formResult.Owner = this;
 			this.recordManager = new RecordManager();
 			this.textManager = new TextManager();
-			this.soudManager = new SoundManager("CorrectType.wav");
+			this.soundManager = new SoundManager("CorrectType.wav");
 			this.inputManager = new InputManager();
-			this.timeMilliSecs_10 = 0.0;
+			this.timeHundredths = 0.0;
 			this.timeSeconds = 0.0;
 			this.timeMinutes = 0.0;
 			this.guideType = GuideType.None;
@@ -696,8 +696,8 @@ namespace Gallator {
 			}
 			if (this.totalTypingKeys > 0.0) {
 				this.labelMissRate.Text = string.Format("{0:P1}", this.totalMissKeys / this.totalTypingKeys);
-				if (this.timeMinutes + this.timeSeconds / 60.0 + this.timeMilliSecs_10 / 1000.0 / 60.0 > 0.0) {
-					this.labelSpeedKpm.Text = string.Format("{0:F1}kpm", this.totalCorrectKeys / (this.timeMinutes + this.timeSeconds / 60.0 + this.timeMilliSecs_10 / 100.0 / 60.0));
+				if (this.timeMinutes + this.timeSeconds / 60.0 + this.timeHundredths / 1000.0 / 60.0 > 0.0) {
+					this.labelSpeedKpm.Text = string.Format("{0:F1}kpm", this.totalCorrectKeys / (this.timeMinutes + this.timeSeconds / 60.0 + this.timeHundredths / 100.0 / 60.0));
 				}
 			}
 			if ((this.CorrectFlag && checkResult == 2 && this.totalTextIndex > 0) || (this.CorrectFlag && keyChar == '\r' && this.totalTextIndex > 0)) {
@@ -831,12 +831,12 @@ namespace Gallator {
 		private void timerMain_Tick(object sender, System.EventArgs e) {
 			System.DateTime now = System.DateTime.Now;
 			System.TimeSpan timeSpan = now - this.startDateTime;
-			this.timeMilliSecs_10 = (double)timeSpan.Milliseconds / 10.0;
+			this.timeHundredths = (double)timeSpan.Milliseconds / 10.0;
 			this.timeSeconds = (double)timeSpan.Seconds;
 			this.timeMinutes = (double)timeSpan.Minutes;
-			this.labelMainTimer.Text = string.Format("{0:D2}:{1:D2}:{2:D2}", (int)this.timeMinutes, (int)this.timeSeconds, (int)this.timeMilliSecs_10);
+			this.labelMainTimer.Text = string.Format("{0:D2}:{1:D2}:{2:D2}", (int)this.timeMinutes, (int)this.timeSeconds, (int)this.timeHundredths);
 			if (this.currentGuideIndex[this.readLineIndex] < this.textLength[this.readLineIndex]) {
-				double elapsed = this.timeMinutes * 60.0 * 100.0 + this.timeSeconds * 100.0 + this.timeMilliSecs_10;
+				double elapsed = this.timeMinutes * 60.0 * 100.0 + this.timeSeconds * 100.0 + this.timeHundredths;
 				int[] guide;
 				switch (this.guideType) {
 				case GuideType.Best:
