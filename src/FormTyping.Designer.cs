@@ -351,8 +351,7 @@ namespace Gallator {
 		}
 
 		public void ShowKeyboardForm() {
-			System.Drawing.Point point;
-			point = new System.Drawing.Point(this.Location.X - 10, this.Location.Y - 10);
+			System.Drawing.Point point = new System.Drawing.Point(this.Location.X - 10, this.Location.Y - 10);
 			if (keyboardVisible) {
 				this.formKeyboard.Show();
 				this.Location = point;
@@ -494,9 +493,9 @@ namespace Gallator {
 			this.textBoxTypingText.SelectAll();
 			this.textBoxTypingText.SelectionBackColor = System.Drawing.Color.AliceBlue;
 			this.textBoxTypingText.SelectionFont = new System.Drawing.Font(this.textBoxTypingText.Font.FontFamily, this.textBoxTypingText.Font.Size, this.textBoxTypingText.Font.Style & ~System.Drawing.FontStyle.Underline);
-			this.labelMainTimer.Text = string.Format("00:00:00", new object[0]);
-			this.labelSpeedKpm.Text = string.Format("000.0kpm", new object[0]);
-			this.labelMissRate.Text = string.Format("000.0%", new object[0]);
+			this.labelMainTimer.Text = "00:00:00";
+			this.labelSpeedKpm.Text = "000.0kpm";
+			this.labelMissRate.Text = "000.0%";
 			this.textBoxTypingText.Select(0, 1);
 			this.textBoxTypingText.SelectionBackColor = System.Drawing.Color.PaleGreen;
 		}
@@ -529,16 +528,14 @@ namespace Gallator {
 			if (e.CloseReason == CloseReason.UserClosing) {
 				e.Cancel = true;
 				this.formKeyboard.Hide();
-				base.Hide();
-				base.Owner.Show();
+				this.Hide();
+				this.Owner.Show();
 			}
 		}
 
 		private void FormTyping_Move(object sender, System.EventArgs e) {
-			System.Drawing.Point location;
-			location = default(System.Drawing.Point);
-			location = base.Location;
-			location.X -= (this.formKeyboard.Size.Width - base.Size.Width) / 2;
+			System.Drawing.Point location = this.Location;
+			location.X -= (this.formKeyboard.Size.Width - this.Size.Width) / 2;
 			location.Y -= this.formKeyboard.Size.Height;
 			this.formKeyboard.Location = location;
 		}
@@ -557,16 +554,16 @@ namespace Gallator {
 			e.Handled = true;
 			this.totalTypingKeys += 1.0;
 			if (!this.timerMain.Enabled) {
-				this.labelMainTimer.Text = string.Format("00:00:00", new object[0]);
+				this.labelMainTimer.Text = "00:00:00";
 				this.timerMain.Enabled = true;
 				this.startDateTime = System.DateTime.Now;
 			}
 			char keyChar = e.KeyChar;
 			char nextChar;
-			if (this.yomiganaText[this.kanjiCountIndex] != null && this.yomiganaText[this.kanjiCountIndex][this.yomiganaIndex + 1] != 0) {
+			if (this.yomiganaText[this.kanjiCountIndex] != null && this.yomiganaText[this.kanjiCountIndex][this.yomiganaIndex + 1] != '\0') {
 				nextChar = this.yomiganaText[this.kanjiCountIndex][this.yomiganaIndex + 1];
 			}
-			else if (this.kanjiCountIndex + 1 < this.yomiganaText.Length && this.yomiganaText[this.kanjiCountIndex + 1] != null && this.yomiganaText[this.kanjiCountIndex + 1][0] != 0) {
+			else if (this.kanjiCountIndex + 1 < this.yomiganaText.Length && this.yomiganaText[this.kanjiCountIndex + 1] != null && this.yomiganaText[this.kanjiCountIndex + 1][0] != '\0') {
 				nextChar = this.yomiganaText[this.kanjiCountIndex + 1][0];
 			}
 			else {
@@ -585,7 +582,7 @@ namespace Gallator {
 				followChar = nextChar;
 				break;
 			default:
-				if (this.yomiganaText[this.kanjiCountIndex][this.yomiganaIndex] != 12387) {
+				if (this.yomiganaText[this.kanjiCountIndex][this.yomiganaIndex] != 'っ') {
 					followChar = '\0';
 				}
 				else {
@@ -634,7 +631,7 @@ namespace Gallator {
 					}
 					else {
 						this.textBoxUserInput.Text += string.Format("{0}", this.textBoxTypingText.Text[this.currentTextIndex]);
-						if (followChar != '\0' && this.keyCharMain != 12387 && this.yomiganaCount[this.kanjiCountIndex] == 1) {
+						if (followChar != '\0' && this.keyCharMain != 'っ' && this.yomiganaCount[this.kanjiCountIndex] == 1) {
 							this.textBoxUserInput.Text += string.Format("{0}", this.textBoxTypingText.Text[this.currentTextIndex + 1]);
 							this.currentTextIndex++;
 							this.totalTextIndex++;
@@ -645,10 +642,9 @@ namespace Gallator {
 					this.textBoxUserInput.SelectionLength = 0;
 					this.textBoxTypingText.Select(this.currentTextIndex, 1);
 					this.textBoxTypingText.SelectionBackColor = System.Drawing.Color.LightSkyBlue;
-					int kanjiIndex = this.kanjiCountIndex;
-					if (kanjiIndex < this.kanjiCount.Length) {
-						this.currentTextIndex += this.kanjiCount[kanjiIndex];
-						this.totalTextIndex += this.kanjiCount[kanjiIndex];
+					if (this.kanjiCountIndex < this.kanjiCount.Length) {
+						this.currentTextIndex += this.kanjiCount[this.kanjiCountIndex];
+						this.totalTextIndex += this.kanjiCount[this.kanjiCountIndex];
 						this.kanjiCountIndex++;
 					}
 				}
@@ -769,7 +765,7 @@ namespace Gallator {
 						this.totalTypingKeys = 0.0;
 						this.totalMissKeys = 0.0;
 						this.totalCorrectKeys = 0.0;
-						base.Hide();
+						this.Hide();
 						this.recordCount = this.recordManager.GetRecordCount(this.labelTypingText.Text);
 						this.formResult.AddGraphPoint(double.Parse(this.labelMissRate.Text.Remove(this.labelMissRate.Text.Length - 1)), double.Parse(this.labelSpeedKpm.Text.Remove(this.labelSpeedKpm.Text.Length - 3)));
 						this.formResult.UpdateSpeedLabel(this.labelSpeedKpm.Text, this.recordManager.GetBestRecord(this.labelTypingText.Text).Speed + "kpm", avgRecord.Speed + "kpm");
@@ -829,11 +825,10 @@ namespace Gallator {
 		}
 
 		private void timerMain_Tick(object sender, System.EventArgs e) {
-			System.DateTime now = System.DateTime.Now;
-			System.TimeSpan timeSpan = now - this.startDateTime;
-			this.timeHundredths = (double)timeSpan.Milliseconds / 10.0;
-			this.timeSeconds = (double)timeSpan.Seconds;
-			this.timeMinutes = (double)timeSpan.Minutes;
+			System.TimeSpan timeSpan = System.DateTime.Now - this.startDateTime;
+			this.timeHundredths = timeSpan.Milliseconds / 10.0;
+			this.timeSeconds = timeSpan.Seconds;
+			this.timeMinutes = timeSpan.Minutes;
 			this.labelMainTimer.Text = string.Format("{0:D2}:{1:D2}:{2:D2}", (int)this.timeMinutes, (int)this.timeSeconds, (int)this.timeHundredths);
 			if (this.currentGuideIndex[this.readLineIndex] < this.textLength[this.readLineIndex]) {
 				double elapsed = this.timeMinutes * 60.0 * 100.0 + this.timeSeconds * 100.0 + this.timeHundredths;
@@ -852,7 +847,7 @@ namespace Gallator {
 					guide = null;
 					break;
 				}
-				if (guide != null && elapsed >= (double)guide[this.totalGuideIndex] && this.recordCount > 0) {
+				if (guide != null && elapsed >= guide[this.totalGuideIndex] && this.recordCount > 0) {
 					int guidePosition = ++this.currentGuideIndex[this.readLineIndex];
 					if (this.readLineIndex == this.writeLineIndex) {
 						this.textBoxTypingText.Select(0, guidePosition);
